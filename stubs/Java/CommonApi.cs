@@ -1,0 +1,72 @@
+// Stand-in for the gms service's common classes on the Java side: the signed-in client, pending
+// results, statuses, APIs and scopes, and the creator of safe parcelables.
+
+namespace com.google.android.gms.common.api {
+
+	public class GoogleApiClient {
+	}
+
+	public sealed class Api {
+		public readonly string name;
+
+		public Api (string name)
+		{
+			this.name = name;
+		}
+	}
+
+	public sealed class Scope {
+		public readonly string scopeUri;
+
+		public Scope (string scopeUri)
+		{
+			this.scopeUri = scopeUri;
+		}
+	}
+
+	public sealed class Status {
+		public readonly int statusCode;
+
+		public Status (int statusCode)
+		{
+			this.statusCode = statusCode;
+		}
+	}
+
+	public sealed class BooleanResult {
+		public readonly Status status = new Status (0);
+		public readonly bool value;
+
+		public BooleanResult (bool value)
+		{
+			this.value = value;
+		}
+	}
+
+	/// <summary>
+	/// A result that is already there.
+	/// </summary>
+	public sealed class PendingResult {
+		public readonly object result;
+
+		public PendingResult (object result)
+		{
+			this.result = result;
+		}
+	}
+}
+
+namespace com.google.android.gms.common.@internal.safeparcel {
+
+	public abstract class AbstractSafeParcelable {
+	}
+
+	public sealed class SafeParcelableCreator : global::android.os.Parcelable.Creator {
+		public readonly System.Type creates;
+
+		public SafeParcelableCreator (System.Type creates)
+		{
+			this.creates = creates;
+		}
+	}
+}
