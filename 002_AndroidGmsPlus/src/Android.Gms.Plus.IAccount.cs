@@ -58,6 +58,14 @@ namespace Android.Gms.Plus
 		/// Per-instance method ID slot for clearDefaultAccount.
 		/// </summary>
 		IntPtr id_clearDefaultAccount_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public void ClearDefaultAccount (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient)
+		{
+			if (id_clearDefaultAccount_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_clearDefaultAccount_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "clearDefaultAccount", "(Lcom/google/android/gms/common/api/GoogleApiClient;)V");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (googleApiClient);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_clearDefaultAccount_Lcom_google_android_gms_common_api_GoogleApiClient_, __args);
+		}
 		static Delegate cb_getAccountName_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetGetAccountName_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -83,6 +91,14 @@ namespace Android.Gms.Plus
 #pragma warning restore 0169
 
 		IntPtr id_getAccountName_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public string GetAccountName (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient)
+		{
+			if (id_getAccountName_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_getAccountName_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "getAccountName", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Ljava/lang/String;");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (googleApiClient);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getAccountName_Lcom_google_android_gms_common_api_GoogleApiClient_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 		static Delegate cb_revokeAccessAndDisconnect_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetRevokeAccessAndDisconnect_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -107,6 +123,14 @@ namespace Android.Gms.Plus
 #pragma warning restore 0169
 
 		IntPtr id_revokeAccessAndDisconnect_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult RevokeAccessAndDisconnect (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient)
+		{
+			if (id_revokeAccessAndDisconnect_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_revokeAccessAndDisconnect_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "revokeAccessAndDisconnect", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (googleApiClient);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_revokeAccessAndDisconnect_Lcom_google_android_gms_common_api_GoogleApiClient_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 		/// <summary>
 		/// Resolved once when the type initialises and used only by Validate for the instance
 		/// check.

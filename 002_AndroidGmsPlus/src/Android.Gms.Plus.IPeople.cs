@@ -76,6 +76,14 @@ namespace Android.Gms.Plus
 		/// Per-instance method ID slot for getCurrentPerson.
 		/// </summary>
 		IntPtr id_getCurrentPerson_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Plus.Model.People.IPerson GetCurrentPerson (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient)
+		{
+			if (id_getCurrentPerson_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_getCurrentPerson_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "getCurrentPerson", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/plus/model/people/Person;");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (googleApiClient);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Plus.Model.People.IPerson> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCurrentPerson_Lcom_google_android_gms_common_api_GoogleApiClient_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 		static Delegate cb_load_Lcom_google_android_gms_common_api_GoogleApiClient_arrayLjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetLoad_Lcom_google_android_gms_common_api_GoogleApiClient_arrayLjava_lang_String_Handler ()
@@ -108,6 +116,21 @@ namespace Android.Gms.Plus
 		/// Per-instance method ID slot for the array overload of load.
 		/// </summary>
 		IntPtr id_load_Lcom_google_android_gms_common_api_GoogleApiClient_arrayLjava_lang_String_;
+		public global::Android.Gms.Common.Apis.IPendingResult Load (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, string[] personIds)
+		{
+			if (id_load_Lcom_google_android_gms_common_api_GoogleApiClient_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_load_Lcom_google_android_gms_common_api_GoogleApiClient_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "load", "(Lcom/google/android/gms/common/api/GoogleApiClient;[Ljava/lang/String;)Lcom/google/android/gms/common/api/PendingResult;");
+			IntPtr native_personIds = JNIEnv.NewArray (personIds);
+			JValue[] __args = new JValue [2];
+			__args [0] = new JValue (googleApiClient);
+			__args [1] = new JValue (native_personIds);
+			global::Android.Gms.Common.Apis.IPendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_load_Lcom_google_android_gms_common_api_GoogleApiClient_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			if (personIds != null) {
+				JNIEnv.CopyArray (native_personIds, personIds);
+				JNIEnv.DeleteLocalRef (native_personIds);
+			}
+			return __ret;
+		}
 		static Delegate cb_load_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Collection_;
 #pragma warning disable 0169
 		static Delegate GetLoad_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Collection_Handler ()
@@ -136,6 +159,20 @@ namespace Android.Gms.Plus
 		/// Per-instance method ID slot for the Collection overload of load.
 		/// </summary>
 		IntPtr id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Collection_;
+		public global::Android.Gms.Common.Apis.IPendingResult Load (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::System.Collections.Generic.ICollection<string> personIds)
+		{
+			if (id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Collection_ == IntPtr.Zero)
+				id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "load", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/util/Collection;)Lcom/google/android/gms/common/api/PendingResult;");
+			IntPtr native_personIds = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (personIds);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (googleApiClient);
+				__args [1] = new JValue (native_personIds);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_personIds);
+			}
+		}
 		static Delegate cb_loadConnected_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetLoadConnected_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -162,6 +199,14 @@ namespace Android.Gms.Plus
 		/// Per-instance method ID slot for loadConnected.
 		/// </summary>
 		IntPtr id_loadConnected_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult LoadConnected (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient)
+		{
+			if (id_loadConnected_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_loadConnected_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "loadConnected", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (googleApiClient);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_loadConnected_Lcom_google_android_gms_common_api_GoogleApiClient_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 		static Delegate cb_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetLoadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_ILjava_lang_String_Handler ()
@@ -192,6 +237,21 @@ namespace Android.Gms.Plus
 		/// Per-instance method ID slot for the three-argument overload of loadVisible.
 		/// </summary>
 		IntPtr id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_ILjava_lang_String_;
+		public global::Android.Gms.Common.Apis.IPendingResult LoadVisible (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, int orderBy, string pageToken)
+		{
+			if (id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_ILjava_lang_String_ == IntPtr.Zero)
+				id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadVisible", "(Lcom/google/android/gms/common/api/GoogleApiClient;ILjava/lang/String;)Lcom/google/android/gms/common/api/PendingResult;");
+			IntPtr native_pageToken = JNIEnv.NewString (pageToken);
+			try {
+				JValue[] __args = new JValue [3];
+				__args [0] = new JValue (googleApiClient);
+				__args [1] = new JValue (orderBy);
+				__args [2] = new JValue (native_pageToken);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_ILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pageToken);
+			}
+		}
 		static Delegate cb_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetLoadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_Handler ()
@@ -218,6 +278,20 @@ namespace Android.Gms.Plus
 		/// Per-instance method ID slot for the two-argument overload of loadVisible.
 		/// </summary>
 		IntPtr id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
+		public global::Android.Gms.Common.Apis.IPendingResult LoadVisible (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, string pageToken)
+		{
+			if (id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ == IntPtr.Zero)
+				id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadVisible", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;)Lcom/google/android/gms/common/api/PendingResult;");
+			IntPtr native_pageToken = JNIEnv.NewString (pageToken);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (googleApiClient);
+				__args [1] = new JValue (native_pageToken);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_loadVisible_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pageToken);
+			}
+		}
 		/// <summary>
 		/// Resolved once when the type initialises and used only by Validate.
 		/// </summary>

@@ -1,9 +1,26 @@
 // Stand-in for the gms service's common classes on the Java side: the signed-in client, pending
 // results, statuses, APIs and scopes, and the creator of safe parcelables.
+using System.Collections.Generic;
+using com.google.android.gms.plus.model.people;
 
 namespace com.google.android.gms.common.api {
 
+	/// <summary>
+	/// A client signed in with an account: its name, that account's person and the people it
+	/// can see.
+	/// </summary>
 	public class GoogleApiClient {
+		public string accountName;
+		public Person person;
+		public readonly List<Person> people;
+		public bool connected = true;
+
+		public GoogleApiClient (string accountName, Person person, params Person [] people)
+		{
+			this.accountName = accountName;
+			this.person = person;
+			this.people = new List<Person> (people);
+		}
 	}
 
 	public sealed class Api {

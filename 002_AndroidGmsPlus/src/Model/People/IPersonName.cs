@@ -83,4 +83,151 @@ namespace Android.Gms.Plus.Model.People
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("com/google/android/gms/plus/model/people/Person$Name", DoNotGenerateAcw=true)]
+	internal partial class IPersonNameInvoker : global::Java.Lang.Object, IPersonName {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/plus/model/people/Person$Name");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IPersonNameInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.plus.model.people.Person.Name"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IPersonNameInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		IntPtr id_getFamilyName;
+		public string FamilyName {
+			get {
+				if (id_getFamilyName == IntPtr.Zero)
+					id_getFamilyName = JNIEnv.GetMethodID (class_ref, "getFamilyName", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFamilyName), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getFormatted;
+		public string Formatted {
+			get {
+				if (id_getFormatted == IntPtr.Zero)
+					id_getFormatted = JNIEnv.GetMethodID (class_ref, "getFormatted", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormatted), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getGivenName;
+		public string GivenName {
+			get {
+				if (id_getGivenName == IntPtr.Zero)
+					id_getGivenName = JNIEnv.GetMethodID (class_ref, "getGivenName", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getGivenName), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_hasFamilyName;
+		public bool HasFamilyName {
+			get {
+				if (id_hasFamilyName == IntPtr.Zero)
+					id_hasFamilyName = JNIEnv.GetMethodID (class_ref, "hasFamilyName", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasFamilyName);
+			}
+		}
+
+		IntPtr id_hasFormatted;
+		public bool HasFormatted {
+			get {
+				if (id_hasFormatted == IntPtr.Zero)
+					id_hasFormatted = JNIEnv.GetMethodID (class_ref, "hasFormatted", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasFormatted);
+			}
+		}
+
+		IntPtr id_hasGivenName;
+		public bool HasGivenName {
+			get {
+				if (id_hasGivenName == IntPtr.Zero)
+					id_hasGivenName = JNIEnv.GetMethodID (class_ref, "hasGivenName", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasGivenName);
+			}
+		}
+
+		IntPtr id_hasHonorificPrefix;
+		public bool HasHonorificPrefix {
+			get {
+				if (id_hasHonorificPrefix == IntPtr.Zero)
+					id_hasHonorificPrefix = JNIEnv.GetMethodID (class_ref, "hasHonorificPrefix", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasHonorificPrefix);
+			}
+		}
+
+		IntPtr id_hasHonorificSuffix;
+		public bool HasHonorificSuffix {
+			get {
+				if (id_hasHonorificSuffix == IntPtr.Zero)
+					id_hasHonorificSuffix = JNIEnv.GetMethodID (class_ref, "hasHonorificSuffix", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasHonorificSuffix);
+			}
+		}
+
+		IntPtr id_hasMiddleName;
+		public bool HasMiddleName {
+			get {
+				if (id_hasMiddleName == IntPtr.Zero)
+					id_hasMiddleName = JNIEnv.GetMethodID (class_ref, "hasMiddleName", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasMiddleName);
+			}
+		}
+
+		IntPtr id_getHonorificPrefix;
+		public string HonorificPrefix {
+			get {
+				if (id_getHonorificPrefix == IntPtr.Zero)
+					id_getHonorificPrefix = JNIEnv.GetMethodID (class_ref, "getHonorificPrefix", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getHonorificPrefix), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getHonorificSuffix;
+		public string HonorificSuffix {
+			get {
+				if (id_getHonorificSuffix == IntPtr.Zero)
+					id_getHonorificSuffix = JNIEnv.GetMethodID (class_ref, "getHonorificSuffix", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getHonorificSuffix), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getMiddleName;
+		public string MiddleName {
+			get {
+				if (id_getMiddleName == IntPtr.Zero)
+					id_getMiddleName = JNIEnv.GetMethodID (class_ref, "getMiddleName", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getMiddleName), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
 }

@@ -35,4 +35,79 @@ namespace Android.Gms.Plus.Model.People
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("com/google/android/gms/plus/model/people/Person$PlacesLived", DoNotGenerateAcw=true)]
+	internal partial class IPersonPlacesLivedInvoker : global::Java.Lang.Object, IPersonPlacesLived {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/plus/model/people/Person$PlacesLived");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IPersonPlacesLivedInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.plus.model.people.Person.PlacesLived"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IPersonPlacesLivedInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		IntPtr id_hasPrimary;
+		public bool HasPrimary {
+			get {
+				if (id_hasPrimary == IntPtr.Zero)
+					id_hasPrimary = JNIEnv.GetMethodID (class_ref, "hasPrimary", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasPrimary);
+			}
+		}
+
+		IntPtr id_hasValue;
+		public bool HasValue {
+			get {
+				if (id_hasValue == IntPtr.Zero)
+					id_hasValue = JNIEnv.GetMethodID (class_ref, "hasValue", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasValue);
+			}
+		}
+
+		IntPtr id_isPrimary;
+		public bool IsPrimary {
+			get {
+				if (id_isPrimary == IntPtr.Zero)
+					id_isPrimary = JNIEnv.GetMethodID (class_ref, "isPrimary", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isPrimary);
+			}
+		}
+
+		IntPtr id_getValue;
+		public string Value {
+			get {
+				if (id_getValue == IntPtr.Zero)
+					id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getValue), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
 }

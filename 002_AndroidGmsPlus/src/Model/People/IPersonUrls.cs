@@ -45,4 +45,97 @@ namespace Android.Gms.Plus.Model.People
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("com/google/android/gms/plus/model/people/Person$Urls", DoNotGenerateAcw=true)]
+	internal partial class IPersonUrlsInvoker : global::Java.Lang.Object, IPersonUrls {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/plus/model/people/Person$Urls");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IPersonUrlsInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.plus.model.people.Person.Urls"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IPersonUrlsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		IntPtr id_hasLabel;
+		public bool HasLabel {
+			get {
+				if (id_hasLabel == IntPtr.Zero)
+					id_hasLabel = JNIEnv.GetMethodID (class_ref, "hasLabel", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasLabel);
+			}
+		}
+
+		IntPtr id_hasType;
+		public bool HasType {
+			get {
+				if (id_hasType == IntPtr.Zero)
+					id_hasType = JNIEnv.GetMethodID (class_ref, "hasType", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasType);
+			}
+		}
+
+		IntPtr id_hasValue;
+		public bool HasValue {
+			get {
+				if (id_hasValue == IntPtr.Zero)
+					id_hasValue = JNIEnv.GetMethodID (class_ref, "hasValue", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasValue);
+			}
+		}
+
+		IntPtr id_getLabel;
+		public string Label {
+			get {
+				if (id_getLabel == IntPtr.Zero)
+					id_getLabel = JNIEnv.GetMethodID (class_ref, "getLabel", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLabel), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getType;
+		public int Type {
+			get {
+				if (id_getType == IntPtr.Zero)
+					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()I");
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getType);
+			}
+		}
+
+		IntPtr id_getValue;
+		public string Value {
+			get {
+				if (id_getValue == IntPtr.Zero)
+					id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getValue), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
 }
