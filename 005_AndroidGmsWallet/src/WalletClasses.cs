@@ -7,6 +7,36 @@ using Android.OS;
 using Android.Gms.Common.Internal.SafeParcel;
 
 namespace Android.Gms.Wallet {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.wallet']/interface[@name='Payments']"
+	[global::Android.Runtime.Register ("com/google/android/gms/wallet/Payments", DoNotGenerateAcw=true)]
+	public interface IPayments : global::Android.Runtime.IJavaObject {
+
+		[Register ("changeMaskedWallet", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;Ljava/lang/String;I)V", "GetChangeMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_Ljava_lang_String_IHandler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		void ChangeMaskedWallet (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, string googleTransactionId, string merchantTransactionId, int requestCode);
+
+		[Register ("checkForPreAuthorization", "(Lcom/google/android/gms/common/api/GoogleApiClient;I)V", "GetCheckForPreAuthorization_Lcom_google_android_gms_common_api_GoogleApiClient_IHandler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		void CheckForPreAuthorization (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, int requestCode);
+
+		[Register ("isNewUser", "(Lcom/google/android/gms/common/api/GoogleApiClient;I)V", "GetIsNewUser_Lcom_google_android_gms_common_api_GoogleApiClient_IHandler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		void IsNewUser (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, int requestCode);
+
+		[Register ("isReadyToPay", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;", "GetIsReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Handler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		global::Android.Gms.Common.Apis.IPendingResult IsReadyToPay (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient);
+
+		[Register ("isReadyToPay", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/IsReadyToPayRequest;)Lcom/google/android/gms/common/api/PendingResult;", "GetIsReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_IsReadyToPayRequest_Handler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		global::Android.Gms.Common.Apis.IPendingResult IsReadyToPay (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.IsReadyToPayRequest request);
+
+		[Register ("loadFullWallet", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/FullWalletRequest;I)V", "GetLoadFullWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_FullWalletRequest_IHandler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		void LoadFullWallet (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.FullWalletRequest request, int requestCode);
+
+		[Register ("loadMaskedWallet", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/MaskedWalletRequest;I)V", "GetLoadMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_MaskedWalletRequest_IHandler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		void LoadMaskedWallet (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.MaskedWalletRequest request, int requestCode);
+
+		[Register ("notifyTransactionStatus", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/NotifyTransactionStatusRequest;)V", "GetNotifyTransactionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_NotifyTransactionStatusRequest_Handler:Android.Gms.Wallet.IPaymentsInvoker, WalletBindings")]
+		void NotifyTransactionStatus (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.NotifyTransactionStatusRequest request);
+
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.wallet']/interface[@name='Payments']"
 	[global::Android.Runtime.Register ("com/google/android/gms/wallet/Payments", DoNotGenerateAcw=true)]
 	internal partial class IPaymentsInvoker : global::Java.Lang.Object, global::Android.Gms.Wallet.IPayments {
@@ -110,6 +140,24 @@ namespace Android.Gms.Wallet {
 		/// made.
 		/// </summary>
 		IntPtr id_changeMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_Ljava_lang_String_I;
+		public void ChangeMaskedWallet (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, string googleTransactionId, string merchantTransactionId, int requestCode)
+		{
+			if (id_changeMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_Ljava_lang_String_I == IntPtr.Zero)
+				id_changeMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "changeMaskedWallet", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;Ljava/lang/String;I)V");
+			IntPtr native_googleTransactionId = JNIEnv.NewString (googleTransactionId);
+			IntPtr native_merchantTransactionId = JNIEnv.NewString (merchantTransactionId);
+			try {
+				JValue[] __args = new JValue [4];
+				__args [0] = new JValue (googleApiClient);
+				__args [1] = new JValue (native_googleTransactionId);
+				__args [2] = new JValue (native_merchantTransactionId);
+				__args [3] = new JValue (requestCode);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_changeMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_Ljava_lang_String_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_googleTransactionId);
+				JNIEnv.DeleteLocalRef (native_merchantTransactionId);
+			}
+		}
 
 		static Delegate cb_checkForPreAuthorization_Lcom_google_android_gms_common_api_GoogleApiClient_I;
 		static Delegate GetCheckForPreAuthorization_Lcom_google_android_gms_common_api_GoogleApiClient_IHandler ()
@@ -131,6 +179,15 @@ namespace Android.Gms.Wallet {
 		}
 
 		IntPtr id_checkForPreAuthorization_Lcom_google_android_gms_common_api_GoogleApiClient_I;
+		public void CheckForPreAuthorization (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, int requestCode)
+		{
+			if (id_checkForPreAuthorization_Lcom_google_android_gms_common_api_GoogleApiClient_I == IntPtr.Zero)
+				id_checkForPreAuthorization_Lcom_google_android_gms_common_api_GoogleApiClient_I = JNIEnv.GetMethodID (class_ref, "checkForPreAuthorization", "(Lcom/google/android/gms/common/api/GoogleApiClient;I)V");
+			JValue[] __args = new JValue [2];
+			__args [0] = new JValue (googleApiClient);
+			__args [1] = new JValue (requestCode);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_checkForPreAuthorization_Lcom_google_android_gms_common_api_GoogleApiClient_I, __args);
+		}
 
 		static Delegate cb_isNewUser_Lcom_google_android_gms_common_api_GoogleApiClient_I;
 		static Delegate GetIsNewUser_Lcom_google_android_gms_common_api_GoogleApiClient_IHandler ()
@@ -148,6 +205,15 @@ namespace Android.Gms.Wallet {
 		}
 
 		IntPtr id_isNewUser_Lcom_google_android_gms_common_api_GoogleApiClient_I;
+		public void IsNewUser (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, int requestCode)
+		{
+			if (id_isNewUser_Lcom_google_android_gms_common_api_GoogleApiClient_I == IntPtr.Zero)
+				id_isNewUser_Lcom_google_android_gms_common_api_GoogleApiClient_I = JNIEnv.GetMethodID (class_ref, "isNewUser", "(Lcom/google/android/gms/common/api/GoogleApiClient;I)V");
+			JValue[] __args = new JValue [2];
+			__args [0] = new JValue (googleApiClient);
+			__args [1] = new JValue (requestCode);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_isNewUser_Lcom_google_android_gms_common_api_GoogleApiClient_I, __args);
+		}
 
 		static Delegate cb_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_;
 		static Delegate GetIsReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -170,6 +236,14 @@ namespace Android.Gms.Wallet {
 		}
 
 		IntPtr id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult IsReadyToPay (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient)
+		{
+			if (id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "isReadyToPay", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (googleApiClient);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_IsReadyToPayRequest_;
 		static Delegate GetIsReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_IsReadyToPayRequest_Handler ()
@@ -193,6 +267,15 @@ namespace Android.Gms.Wallet {
 		}
 
 		IntPtr id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_IsReadyToPayRequest_;
+		public global::Android.Gms.Common.Apis.IPendingResult IsReadyToPay (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.IsReadyToPayRequest request)
+		{
+			if (id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_IsReadyToPayRequest_ == IntPtr.Zero)
+				id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_IsReadyToPayRequest_ = JNIEnv.GetMethodID (class_ref, "isReadyToPay", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/IsReadyToPayRequest;)Lcom/google/android/gms/common/api/PendingResult;");
+			JValue[] __args = new JValue [2];
+			__args [0] = new JValue (googleApiClient);
+			__args [1] = new JValue (request);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_isReadyToPay_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_IsReadyToPayRequest_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_loadFullWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_FullWalletRequest_I;
 		static Delegate GetLoadFullWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_FullWalletRequest_IHandler ()
@@ -214,6 +297,16 @@ namespace Android.Gms.Wallet {
 		}
 
 		IntPtr id_loadFullWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_FullWalletRequest_I;
+		public void LoadFullWallet (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.FullWalletRequest request, int requestCode)
+		{
+			if (id_loadFullWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_FullWalletRequest_I == IntPtr.Zero)
+				id_loadFullWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_FullWalletRequest_I = JNIEnv.GetMethodID (class_ref, "loadFullWallet", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/FullWalletRequest;I)V");
+			JValue[] __args = new JValue [3];
+			__args [0] = new JValue (googleApiClient);
+			__args [1] = new JValue (request);
+			__args [2] = new JValue (requestCode);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadFullWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_FullWalletRequest_I, __args);
+		}
 
 		static Delegate cb_loadMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_MaskedWalletRequest_I;
 		static Delegate GetLoadMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_MaskedWalletRequest_IHandler ()
@@ -235,6 +328,16 @@ namespace Android.Gms.Wallet {
 		}
 
 		IntPtr id_loadMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_MaskedWalletRequest_I;
+		public void LoadMaskedWallet (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.MaskedWalletRequest request, int requestCode)
+		{
+			if (id_loadMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_MaskedWalletRequest_I == IntPtr.Zero)
+				id_loadMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_MaskedWalletRequest_I = JNIEnv.GetMethodID (class_ref, "loadMaskedWallet", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/MaskedWalletRequest;I)V");
+			JValue[] __args = new JValue [3];
+			__args [0] = new JValue (googleApiClient);
+			__args [1] = new JValue (request);
+			__args [2] = new JValue (requestCode);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadMaskedWallet_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_MaskedWalletRequest_I, __args);
+		}
 
 		static Delegate cb_notifyTransactionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_NotifyTransactionStatusRequest_;
 		static Delegate GetNotifyTransactionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_NotifyTransactionStatusRequest_Handler ()
@@ -256,6 +359,15 @@ namespace Android.Gms.Wallet {
 		}
 
 		IntPtr id_notifyTransactionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_NotifyTransactionStatusRequest_;
+		public void NotifyTransactionStatus (global::Android.Gms.Common.Apis.GoogleApiClient googleApiClient, global::Android.Gms.Wallet.NotifyTransactionStatusRequest request)
+		{
+			if (id_notifyTransactionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_NotifyTransactionStatusRequest_ == IntPtr.Zero)
+				id_notifyTransactionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_NotifyTransactionStatusRequest_ = JNIEnv.GetMethodID (class_ref, "notifyTransactionStatus", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/wallet/NotifyTransactionStatusRequest;)V");
+			JValue[] __args = new JValue [2];
+			__args [0] = new JValue (googleApiClient);
+			__args [1] = new JValue (request);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_notifyTransactionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_wallet_NotifyTransactionStatusRequest_, __args);
+		}
 
 	}
 }
@@ -390,10 +502,21 @@ namespace Android.Gms.Wallet {
             {
             }
 
-            /// <summary>
-            /// Declared here but not assigned by any code in this type.
-            /// </summary>
             static IntPtr id_addAllowedCardNetwork_I;
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.wallet']/class[@name='IsReadyToPayRequest.Builder']/method[@name='addAllowedCardNetwork' and count(parameter)=1 and parameter[1][@type='int']]"
+            [Register ("addAllowedCardNetwork", "(I)Lcom/google/android/gms/wallet/IsReadyToPayRequest$Builder;", "")]
+            public IsReadyToPayRequest.Builder AddAllowedCardNetwork (int allowedCardNetwork)
+            {
+                if (id_addAllowedCardNetwork_I == IntPtr.Zero)
+                    id_addAllowedCardNetwork_I = JNIEnv.GetMethodID (class_ref, "addAllowedCardNetwork", "(I)Lcom/google/android/gms/wallet/IsReadyToPayRequest$Builder;");
+                try {
+                    JValue[] __args = new JValue [1];
+                    __args [0] = new JValue (allowedCardNetwork);
+                    // The Java builder returns itself, so this gives back the same Builder peer.
+                    return global::Java.Lang.Object.GetObject<Android.Gms.Wallet.IsReadyToPayRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_addAllowedCardNetwork_I, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                }
+            }
 
             static IntPtr id_build;
             // Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.wallet']/class[@name='IsReadyToPayRequest.Builder']/method[@name='build' and count(parameter)=0]"
@@ -500,5 +623,112 @@ namespace Android.Gms.Wallet {
         /// </summary>
         static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
 
+    }
+
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.wallet']/class[@name='FullWalletRequest']"
+    [Register ("com/google/android/gms/wallet/FullWalletRequest", DoNotGenerateAcw=true)]
+    public sealed partial class FullWalletRequest : global::Android.Gms.Common.Internal.SafeParcel.AbstractSafeParcelable {
+        internal static new IntPtr java_class_handle;
+        internal static new IntPtr class_ref {
+            get {
+                return JNIEnv.FindClass ("com/google/android/gms/wallet/FullWalletRequest", ref java_class_handle);
+            }
+        }
+
+        protected override IntPtr ThresholdClass {
+            get { return class_ref; }
+        }
+
+        protected override global::System.Type ThresholdType {
+            get { return typeof (FullWalletRequest); }
+        }
+
+        internal FullWalletRequest (IntPtr javaReference, JniHandleOwnership transfer) : 
+                base (javaReference, transfer)
+        {
+        }
+    }
+
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.wallet']/class[@name='MaskedWalletRequest']"
+    [Register ("com/google/android/gms/wallet/MaskedWalletRequest", DoNotGenerateAcw=true)]
+    public sealed partial class MaskedWalletRequest : global::Android.Gms.Common.Internal.SafeParcel.AbstractSafeParcelable {
+        internal static new IntPtr java_class_handle;
+        internal static new IntPtr class_ref {
+            get {
+                return JNIEnv.FindClass ("com/google/android/gms/wallet/MaskedWalletRequest", ref java_class_handle);
+            }
+        }
+
+        protected override IntPtr ThresholdClass {
+            get { return class_ref; }
+        }
+
+        protected override global::System.Type ThresholdType {
+            get { return typeof (MaskedWalletRequest); }
+        }
+
+        internal MaskedWalletRequest (IntPtr javaReference, JniHandleOwnership transfer) : 
+                base (javaReference, transfer)
+        {
+        }
+    }
+
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.wallet']/class[@name='NotifyTransactionStatusRequest']"
+    [Register ("com/google/android/gms/wallet/NotifyTransactionStatusRequest", DoNotGenerateAcw=true)]
+    public sealed partial class NotifyTransactionStatusRequest : global::Android.Gms.Common.Internal.SafeParcel.AbstractSafeParcelable {
+        internal static new IntPtr java_class_handle;
+        internal static new IntPtr class_ref {
+            get {
+                return JNIEnv.FindClass ("com/google/android/gms/wallet/NotifyTransactionStatusRequest", ref java_class_handle);
+            }
+        }
+
+        protected override IntPtr ThresholdClass {
+            get { return class_ref; }
+        }
+
+        protected override global::System.Type ThresholdType {
+            get { return typeof (NotifyTransactionStatusRequest); }
+        }
+
+        internal NotifyTransactionStatusRequest (IntPtr javaReference, JniHandleOwnership transfer) : 
+                base (javaReference, transfer)
+        {
+        }
+    }
+
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.wallet']/class[@name='Wallet']"
+    [Register ("com/google/android/gms/wallet/Wallet", DoNotGenerateAcw=true)]
+    public sealed class WalletClass : global::Java.Lang.Object {
+
+        static IntPtr Payments_jfieldId;
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.gms.wallet']/class[@name='Wallet']/field[@name='Payments']"
+        [Register ("Payments")]
+        public static global::Android.Gms.Wallet.IPayments Payments {
+            get {
+                if (Payments_jfieldId == IntPtr.Zero)
+                    Payments_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Payments", "Lcom/google/android/gms/wallet/Payments;");
+                IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Payments_jfieldId);
+                return global::Java.Lang.Object.GetObject<global::Android.Gms.Wallet.IPayments> (__ret, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        internal static IntPtr java_class_handle;
+        internal static IntPtr class_ref {
+            get {
+                return JNIEnv.FindClass ("com/google/android/gms/wallet/Wallet", ref java_class_handle);
+            }
+        }
+
+        protected override IntPtr ThresholdClass {
+            get { return class_ref; }
+        }
+
+        protected override global::System.Type ThresholdType {
+            get { return typeof (WalletClass); }
+        }
+
+        internal WalletClass (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }

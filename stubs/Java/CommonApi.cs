@@ -7,13 +7,17 @@ namespace com.google.android.gms.common.api {
 
 	/// <summary>
 	/// A client signed in with an account: its name, that account's person and the people it
-	/// can see.
+	/// can see. Wallet calls that end in an activity result on a device record it here; only a
+	/// test's own call sets the client ready to pay.
 	/// </summary>
 	public class GoogleApiClient {
 		public string accountName;
 		public Person person;
 		public readonly List<Person> people;
 		public bool connected = true;
+		public bool readyToPay;
+		public readonly List<(int requestCode, string result)> activityResults = new List<(int, string)> ();
+		public readonly List<int> transactionStatuses = new List<int> ();
 
 		public GoogleApiClient (string accountName, Person person, params Person [] people)
 		{
