@@ -325,14 +325,18 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
-		/// Copies the elements of a Java-side collection into a managed one, wrapping each Java
-		/// object as T.
+		/// Copies the elements of a Java-side collection into a new managed one, wrapping each
+		/// Java object as T; null for a null handle.
 		/// </summary>
-		internal static void CopyElements<T> (IntPtr handle, JniHandleOwnership transfer, ICollection<T> into)
+		internal static TCollection CopyElements<T, TCollection> (IntPtr handle, JniHandleOwnership transfer) where TCollection : ICollection<T>, new ()
 		{
+			if (handle == IntPtr.Zero)
+				return default;
+			var into = new TCollection ();
 			foreach (object item in (IEnumerable) Target (handle))
 				into.Add (item is T same ? same : (T) (object) Java.Lang.Object.GetObject (NewRef (item), JniHandleOwnership.TransferLocalRef, typeof (T)));
 			Release (handle, transfer);
+			return into;
 		}
 	}
 }

@@ -8,11 +8,7 @@ namespace Android.Runtime {
 	public class JavaList<T> : List<T> {
 		public static JavaList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var list = new JavaList<T> ();
-			JNIEnv.CopyElements (handle, transfer, list);
-			return list;
+			return JNIEnv.CopyElements<T, JavaList<T>> (handle, transfer);
 		}
 	}
 
@@ -22,11 +18,7 @@ namespace Android.Runtime {
 
 		public static JavaCollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var collection = new JavaCollection<T> ();
-			JNIEnv.CopyElements (handle, transfer, collection);
-			return collection;
+			return JNIEnv.CopyElements<T, JavaCollection<T>> (handle, transfer);
 		}
 
 		public static IntPtr ToLocalJniHandle (ICollection<T> items)
