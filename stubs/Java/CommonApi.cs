@@ -55,7 +55,6 @@ namespace com.google.android.gms.common.api {
 	}
 
 	public sealed class BooleanResult {
-		public readonly Status status = new Status (0);
 		public readonly bool value;
 
 		public BooleanResult (bool value)

@@ -33,7 +33,6 @@ namespace com.google.android.gms.plus {
 		/// The people a load found, and the page token it was asked with.
 		/// </summary>
 		public sealed class LoadPeopleResult {
-			public readonly Status status = new Status (0);
 			public readonly List<Person> persons;
 			public readonly string pageToken;
 

@@ -47,7 +47,6 @@ namespace Android.Runtime {
 		internal readonly long value;
 
 		public JValue (int value) { this.value = value; }
-		public JValue (bool value) { this.value = value ? 1 : 0; }
 		public JValue (IntPtr value) { this.value = (long) value; }
 		public JValue (IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
 	}
@@ -199,7 +198,7 @@ namespace Android.Runtime {
 			var type = (Type) Target (jclass);
 			object target = Target (jobject);
 			if (target is ManagedPeer peer)
-				return type == typeof (object) || type == typeof (ManagedPeer) || peer.Implements (JavaName (type));
+				return peer.Implements (JavaName (type));
 			return type.IsInstanceOfType (target);
 		}
 
@@ -249,8 +248,6 @@ namespace Android.Runtime {
 		{
 			if (type == typeof (int))
 				return (int) value.value;
-			if (type == typeof (bool))
-				return value.value != 0;
 			if (type == typeof (IntPtr))
 				return (IntPtr) value.value;
 			return Target ((IntPtr) value.value);
