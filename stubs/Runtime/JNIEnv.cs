@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 
 namespace Android.Runtime {
 
@@ -253,14 +252,14 @@ namespace Android.Runtime {
 			return Target ((IntPtr) value.value);
 		}
 
-		internal static object Invoke (Delegate handler, object [] args)
+		/// <summary>
+		/// Calls by reflection, letting an exception of the callee through unwrapped.
+		/// </summary>
+		internal static object Invoke (MethodBase method, object target, object [] args)
 		{
-			try {
-				return handler.DynamicInvoke (args);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Throw (e.InnerException);
-				throw;
-			}
+			return method is ConstructorInfo ctor
+				? ctor.Invoke (BindingFlags.DoNotWrapExceptions, null, args, null)
+				: method.Invoke (target, BindingFlags.DoNotWrapExceptions, null, args, null);
 		}
 
 		static object Invoke (IntPtr jobject, IntPtr jmethod, JValue [] args)
@@ -274,12 +273,7 @@ namespace Android.Runtime {
 			object [] values = new object [parameters.Length];
 			for (int i = 0; i < values.Length; i++)
 				values [i] = FromJValue (args [i], parameters [i].ParameterType);
-			try {
-				return method is ConstructorInfo ctor ? ctor.Invoke (values) : method.Invoke (target, values);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Throw (e.InnerException);
-				throw;
-			}
+			return Invoke (method, target, values);
 		}
 
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => NewRef (Invoke (IntPtr.Zero, jmethod, parms));

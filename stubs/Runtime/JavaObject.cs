@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
 using Android.Runtime;
 using Java.Interop;
 
@@ -43,7 +42,7 @@ namespace Android.Runtime {
 			values [1] = self;
 			for (int i = 2; i < values.Length; i++)
 				values [i] = JNIEnv.FromJValue (args [i - 2], parameters [i].ParameterType);
-			object result = JNIEnv.Invoke (handler, values);
+			object result = JNIEnv.Invoke (handler.Method, handler.Target, values);
 			if (result is IntPtr local) {
 				object target = JNIEnv.Target (local);
 				JNIEnv.DeleteLocalRef (local);
@@ -132,13 +131,8 @@ namespace Java.Lang {
 				string invoker = wrapper.GetCustomAttribute<RegisterAttribute> ()?.Connector;
 				wrapper = wrapper.Assembly.GetType (string.IsNullOrEmpty (invoker) ? wrapper.FullName + "Invoker" : invoker, true);
 			}
-			try {
-				return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-						null, new object [] { handle, transfer }, null);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Throw (e.InnerException);
-				throw;
-			}
+			return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions,
+					null, new object [] { handle, transfer }, null);
 		}
 	}
 
