@@ -1,8 +1,10 @@
 // Stand-in for the binding runtime's Java.Interop.TypeManager: the Java-to-managed type tables that each
 // bound assembly registers through its Java.Interop.__TypeRegistrations, called once per assembly at
-// start and for each assembly loaded later, as the device runtime does.
+// start for every assembly the app ships (its folder) and for each assembly loaded later, as the device
+// runtime does.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 
 namespace Java.Interop {
@@ -16,6 +18,13 @@ namespace Java.Interop {
 			AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => Start (e.LoadedAssembly);
 			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies ())
 				Start (assembly);
+			foreach (string path in Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+				try {
+					Start (Assembly.Load (AssemblyName.GetAssemblyName (path)));
+				} catch (BadImageFormatException) {
+					// not a managed assembly
+				}
+			}
 		}
 
 		static void Start (Assembly assembly)
