@@ -28,7 +28,7 @@ public class TypeTableTests {
 	public void JavaObjectOfMappedClassComesInAsItsWrapper ()
 	{
 		var tracker = new com.google.android.gms.analytics.Tracker ();
-		var wrapper = Java.Lang.Object.GetObject<Java.Lang.Object> (JavaSide.NewLocalRef (tracker), JniHandleOwnership.TransferLocalRef);
+		var wrapper = PlusTests.Wrap<Java.Lang.Object> (tracker);
 		Assert.IsType<Android.Gms.Analytics.Tracker> (wrapper);
 		Assert.Same (tracker, JavaSide.Target (wrapper.Handle));
 	}
