@@ -17,7 +17,7 @@ internal class __TypeRegistrations {
 					"com/google/android/gms/analytics",
 				},
 				new Converter<String, System.Type>[]{
-					(Converter<String, System.Type>) lookup_com_google_android_gms_analytics_package,
+					lookup_com_google_android_gms_analytics_package,
 				}
 		);
 	}
